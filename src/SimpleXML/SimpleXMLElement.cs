@@ -1,0 +1,6 @@
+namespace SimpleXML
+{
+    public class SimpleXMLElement
+    {
+    }
+}

@@ -1,0 +1,1 @@
+<%@ Application Inherits="cucm_uds.WebApiApplication" %>
